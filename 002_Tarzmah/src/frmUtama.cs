@@ -63,9 +63,9 @@ namespace Tarzmah
             Application.DoEvents();
             dict = new clsDict(Application.StartupPath + "/dict/");
             initDB();
-            // With no tables installed, the first lookup and the initial selection are skipped.
-            // tvListDict.Nodes[0] assumes the first table is shown.
-            if (dict.listTable.Length!=0)
+            // With no table shown, the first lookup and the initial selection are skipped, since
+            // the selection needs tvListDict.Nodes[0].
+            if (tvListDict.Nodes.Count!=0)
             {
                 //----------buka dan proses database-----------
                 strHeadTable = "[" + dict.listTable[0].fullName + "]";
@@ -116,9 +116,8 @@ namespace Tarzmah
                     ToolStripItem tsi = stmNamaDB.DropDown.Items.Add(dict.listTable[i].fullName, dict.listTable[i].flag, new EventHandler(EventKamus));
                     tsi.Tag = dict.listTable[i];
 
-                    // Nodes are added only for tables whose show flag is set. A node's Index
-                    // therefore lines up with dict.listTable only when every table is shown, and
-                    // treeView1_DrawNode and showInfoDict rely on that index.
+                    // Nodes are added only for tables whose show flag is set. Each node carries its
+                    // own table in Tag, which treeView1_DrawNode and treeView1_AfterSelect read.
                     TreeNode tn = tvListDict.Nodes.Add(dict.listTable[i].fullName);
                     tn.Tag = dict.listTable[i];
                 }
@@ -317,7 +316,10 @@ namespace Tarzmah
 
         private void tsmiTranslation_Click(object sender, EventArgs e)
         {
-            ModeTranslate(tsmiTextTranslation.Checked);
+            // The menu switches panels as the side bar does, so the dictionary list does not cover
+            // the translation boxes.
+            sideBar1.Aktifkan(tsmiTextTranslation.Checked ? 3 : 2);
+            ubahMode((int)sideBar1.Tag);
         }
 
         private void tsmiInfo_Click(object sender, EventArgs e)
@@ -696,6 +698,7 @@ namespace Tarzmah
             //untuk menyembunyikan
             tsbNew.Visible = b;
             tsbOpen.Visible = b;
+            tssbSave.Visible = b;
             tsbUndo.Visible = b;
             tsbRedo.Visible = b;
             tsddbFromTo.Visible = b;
@@ -866,15 +869,15 @@ namespace Tarzmah
 
             e.Graphics.DrawString(e.Node.Text, new Font(tvListDict.Font, FontStyle.Regular), new SolidBrush(Color.FromArgb(0, 0, 64)), 35, e.Bounds.Y + (e.Node.Bounds.Height - (int)tvListDict.Font.GetHeight()) / 2);
             e.Graphics.DrawImage(pictureBox1.Image, 5, e.Bounds.Y + 3);
-            // The flag is looked up by node index into dict.listTable, not through the node's Tag.
-            e.Graphics.DrawImage(dict.listTable[e.Node.Index].flag, 19, e.Bounds.Y + 14,12,12);
+            // The flag and the info labels come from the node's own table in Tag.
+            e.Graphics.DrawImage(((clsDict.infoDict)e.Node.Tag).flag, 19, e.Bounds.Y + 14,12,12);
             if ((e.State & TreeNodeStates.Selected) == TreeNodeStates.Selected)
             {
                 e.Graphics.DrawRectangle(new Pen(Color.FromArgb(150,150,150)), e.Bounds.X, e.Bounds.Y, e.Bounds.Width - 1, e.Bounds.Height - 2);
                 e.Graphics.DrawImage(pictureBox6.Image, e.Bounds.Width-20 , e.Bounds.Y + e.Bounds.Height / 2 - pictureBox6.Image.Height / 2);
                 // The info labels are refreshed while the selected node is being painted, so they
                 // follow the selection on every redraw.
-                showInfoDict(e.Node.Index);
+                showInfoDict((clsDict.infoDict)e.Node.Tag);
             }
             if (e.State == TreeNodeStates.Hot)
             {
@@ -883,12 +886,12 @@ namespace Tarzmah
 
         }
 
-        private void showInfoDict(int index)
+        private void showInfoDict(clsDict.infoDict iD)
         {
-            lblDictlangFrom.Text = "From: " + dict.listTable[index].langFrom.ToUpper();
-            lblDictlangTo.Text = "To: " + dict.listTable[index].langTo.ToUpper();
-            lblDictCount.Text = "Count: " + dict.listTable[index].count;
-            lblDictDescription.Text = "Description: \n" + dict.listTable[index].description.Replace("; ", "\n"); ;
+            lblDictlangFrom.Text = "From: " + iD.langFrom.ToUpper();
+            lblDictlangTo.Text = "To: " + iD.langTo.ToUpper();
+            lblDictCount.Text = "Count: " + iD.count;
+            lblDictDescription.Text = "Description: \n" + iD.description.Replace("; ", "\n"); ;
         }
 
         private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
@@ -915,9 +918,9 @@ namespace Tarzmah
             switch (index)
 			{ 
                 case 1:
+                    ModeTranslate(false);
                     scAgent.Visible = false;
                     pnlDictList.Visible = true;
-                    ModeTranslate(false);
                     break;
                 case 2:
                     scAgent.Visible = true;
@@ -930,9 +933,9 @@ namespace Tarzmah
                     ModeTranslate(true);
                     break;
                 case 4:
+                    ModeTranslate(false);
                     scAgent.Visible = false;
                     pnlDictList.Visible = false;
-                    ModeTranslate(false);
                     break;
                 default:
                     break;
