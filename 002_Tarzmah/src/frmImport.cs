@@ -39,7 +39,10 @@ namespace Tarzmah
         {
             ofdXDXF.Filter = "Images (*.png;*.gif;*.bmp;*.jpg)|*.png;*.gif;*.bmp;*.jpg";
             if (ofdXDXF.ShowDialog(this) == DialogResult.OK)
-                pbFlag.Image = new Bitmap(Image.FromFile(ofdXDXF.FileName), 16, 16);
+            {
+                using (Image imgFile = Image.FromFile(ofdXDXF.FileName))
+                    pbFlag.Image = new Bitmap(imgFile, 16, 16);
+            }
         }
 
         private void txtFile_TextChanged(object sender, EventArgs e)
