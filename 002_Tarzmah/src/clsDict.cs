@@ -204,9 +204,9 @@ namespace Tarzmah
 		}
 
 		/// <summary>
-		/// Disposes old connections before rebuilding, so earlier dbNumber values point at new
-		/// connections afterwards. currentTable is kept if already set, else the first listed
-		/// dictionary is taken.
+		/// Disposes old connections before rebuilding. currentTable is taken again from the new
+		/// listTable (same dbName and tableName) so it carries its new dbNumber; where it is no
+		/// longer listed, the first listed dictionary is taken.
 		/// </summary>
 		public void reload()
 		{
@@ -221,8 +221,9 @@ namespace Tarzmah
 			getDict(m_dbPath);
 			getListTable();
 
-			if (currentTable.tableName == null && listTable.Length > 0)
-				currentTable = listTable[0];
+			int iCurrent = Array.FindIndex(listTable, t => t.dbName == m_currentTable.dbName && t.tableName == m_currentTable.tableName);
+			if (listTable.Length > 0)
+				currentTable = listTable[Math.Max(iCurrent, 0)];
 
 			getListJoin();
 		}

@@ -48,35 +48,46 @@ namespace Tarzmah.Tests
 		{
 			Help.EmptyDict();
 			Help.Install("en_id.xdxf", "umum");
-			Help.Install("id_en.xdxf", "umum");
+			Help.Install("id_en.xdxf", "kedua");
 			frmUtama f = Help.OpenMain();
+			// The current dictionary is the one of the .dict file the folder lists second, and the
+			// other file's only dictionary is deleted, so the current one's file moves down.
+			TreeView list = Help.Get<TreeView>(f, "tvListDict");
+			list.SelectedNode = list.Nodes.Cast<TreeNode>().First(n => ((clsDict.infoDict)n.Tag).dbNumber == 1);
+			clsDict.infoDict current = (clsDict.infoDict)list.SelectedNode.Tag;
+			clsDict.infoDict other = (clsDict.infoDict)list.Nodes.Cast<TreeNode>().First(n => n != list.SelectedNode).Tag;
 			string[] listed = null;
 			Form box = null;
 			Help.OnDialog(m =>
 			{
 				ListView lv = Help.Get<ListView>(m, "lvDict");
-				listed = lv.Items.Cast<ListViewItem>().Select(i => i.Text + "|" + i.SubItems[1].Text + "|" + i.Checked).ToArray();
-				lv.Items[0].Checked = false;
-				lv.Items[1].Selected = true;
+				listed = lv.Items.Cast<ListViewItem>().Select(i => i.Text + "|" + i.SubItems[1].Text + "|" + i.Checked).OrderBy(t => t).ToArray();
+				lv.Items.Cast<ListViewItem>().First(i => i.Text == current.fullName).Checked = false;
+				lv.Items.Cast<ListViewItem>().First(i => i.Text == other.fullName).Selected = true;
 				box = Help.OnDialog(b => b.DialogResult = DialogResult.Yes, () => Help.Get<Button>(m, "btnDelete").PerformClick());
 				Help.Get<Button>(m, "btnCompact").PerformClick();
 				m.Close();
 			}, () => Help.Get<ToolStripMenuItem>(f, "tsmiManage").PerformClick());
 
-			Assert.Equal(new[] { "English - Indonesian|umum|True", "Indonesian - English|umum|True" }, listed);
-			Assert.Equal("Delete dictionary Indonesian - English ?", Help.Message(box));
+			Assert.Equal(new[] { "English - Indonesian|umum|True", "Indonesian - English|kedua|True" }, listed);
+			Assert.Equal("Delete dictionary " + other.fullName + " ?", Help.Message(box));
 			clsDict d = new clsDict(Help.DictPath);
 			Assert.Single(d.listTable);
+			Assert.Equal(current.fullName, d.listTable[0].fullName);
 			Assert.False(d.listTable[0].show);
-			using (SQLiteConnection conn = new SQLiteConnection("Data Source=" + Help.DictPath + "umum.dict"))
+			using (SQLiteConnection conn = new SQLiteConnection("Data Source=" + Help.DictPath + other.dbName + ".dict"))
 			{
 				conn.Open();
 				SQLiteCommand cmd = new SQLiteCommand("SELECT count(*) FROM sqlite_master WHERE name = @name", conn);
-				cmd.Parameters.AddWithValue("@name", "ind_eng");
+				cmd.Parameters.AddWithValue("@name", other.tableName);
 				Assert.Equal(0L, cmd.ExecuteScalar());
 			}
-			// The main window has read the dictionaries again: the hidden one is not listed.
-			Assert.Empty(Help.Get<TreeView>(f, "tvListDict").Nodes);
+			// The main window has read the dictionaries again: the hidden one is not listed, and
+			// lookups still go to the current dictionary in its file's new place.
+			Assert.Empty(list.Nodes);
+			bool english = current.fullName == "English - Indonesian";
+			Help.Get<ToolStripComboBox>(f, "tscbCari").Text = english ? "appl" : "bu";
+			Assert.Equal(english ? "apel" : "book", Help.Get<RichTextBox>(f, "rtbMeaning").Text);
 			f.Close();
 		}
 
