@@ -500,13 +500,15 @@ namespace Tarzmah
         private void frmUtama_FormClosing(object sender, FormClosingEventArgs e)
         {
             // On 32-bit Windows NT, closing only hides the form to the tray. Exiting goes through
-            // tsmiExit_Click instead.
+            // tsmiExit_Click instead. Elsewhere the form really closes, and the tray icon goes with it.
             if (IsWin32())
             {
                 e.Cancel = true;
                 this.Hide();
                 this.ShowInTaskbar = false;
             }
+            else
+                notifyIcon1.Dispose();
         }
 
         private void notifyIcon1_MouseDoubleClick(object sender, MouseEventArgs e)
