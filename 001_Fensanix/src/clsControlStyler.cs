@@ -53,8 +53,7 @@ public class clsControlStyler
 
 		private void tvTarget_DrawNode(object sender, DrawTreeNodeEventArgs e)
 		{
-		    // Any exception, such as from a tree view with no ImageList, ends drawing for this
-		    // node silently.
+		    // Any exception ends drawing for this node silently.
 		    try
 		    {
 		        e.Graphics.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAliasGridFit;
@@ -70,9 +69,16 @@ public class clsControlStyler
 		        Point pTxt;
 
 		        //'Icon
-		        pImg.X = e.Bounds.X - e.Node.TreeView.ImageList.ImageSize.Height - 2;
-		        // Centres the icon vertically: row height 20, icon 16 gives an offset of 2.
-		        pImg.Y = e.Bounds.Y + (e.Bounds.Height - e.Node.TreeView.ImageList.ImageSize.Height)/2;
+		        // A node left at -1 takes the tree's SelectedImageIndex; with no ImageList there is no
+		        // icon to draw again, only the label.
+		        int iImg = -1;
+		        if (tvTarget.ImageList != null)
+		        {
+		            pImg.X = e.Bounds.X - e.Node.TreeView.ImageList.ImageSize.Height - 2;
+		            // Centres the icon vertically: row height 20, icon 16 gives an offset of 2.
+		            pImg.Y = e.Bounds.Y + (e.Bounds.Height - e.Node.TreeView.ImageList.ImageSize.Height)/2;
+		            iImg = e.Node.SelectedImageIndex >= 0 ? e.Node.SelectedImageIndex : tvTarget.SelectedImageIndex;
+		        }
 
 		        //'Label
 		        //'<== Highlighted Selected
@@ -88,13 +94,16 @@ public class clsControlStyler
 
 		            // The order is flat fill, then gradient path, then outline, since each later
 		            // draw covers the earlier ones.
-		            e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(239, 246, 253)),
-		                new Rectangle(0, e.Bounds.Y, tvTarget.Width, e.Bounds.Height));
+		            using (SolidBrush sbLbl = new SolidBrush(Color.FromArgb(239, 246, 253)))
+		                e.Graphics.FillRectangle(sbLbl, new Rectangle(0, e.Bounds.Y, tvTarget.Width, e.Bounds.Height));
 		            e.Graphics.FillPath(lgbLbl, gpLbl);
-		            e.Graphics.DrawPath(new Pen(Color.FromArgb(161, 162, 164)), gpLbl);
+		            using (Pen pLbl = new Pen(Color.FromArgb(161, 162, 164)))
+		                e.Graphics.DrawPath(pLbl, gpLbl);
+		            lgbLbl.Dispose();
+		            gpLbl.Dispose();
 		            // The full-width fill paints over the icon the control drew, so it is drawn
 		            // again; both states use SelectedImageIndex.
-		            e.Graphics.DrawImage(e.Node.TreeView.ImageList.Images[e.Node.SelectedImageIndex], pImg);
+		            if (iImg >= 0) e.Graphics.DrawImage(e.Node.TreeView.ImageList.Images[iImg], pImg);
 		        }
 
 		        //'<== Highlighted on MouseHover
@@ -106,11 +115,14 @@ public class clsControlStyler
 		                LinearGradientMode.Vertical);
 
 
-		            e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(239, 246, 253)),
-		                new Rectangle(0, e.Bounds.Y, tvTarget.Width, e.Bounds.Height));
+		            using (SolidBrush sbLbl = new SolidBrush(Color.FromArgb(239, 246, 253)))
+		                e.Graphics.FillRectangle(sbLbl, new Rectangle(0, e.Bounds.Y, tvTarget.Width, e.Bounds.Height));
 		            e.Graphics.FillPath(lgbLbl, gpLbl);
-		            e.Graphics.DrawPath(new Pen(Color.FromArgb(161, 162, 164)), gpLbl);
-		            e.Graphics.DrawImage(e.Node.TreeView.ImageList.Images[e.Node.SelectedImageIndex], pImg);
+		            using (Pen pLbl = new Pen(Color.FromArgb(161, 162, 164)))
+		                e.Graphics.DrawPath(pLbl, gpLbl);
+		            lgbLbl.Dispose();
+		            gpLbl.Dispose();
+		            if (iImg >= 0) e.Graphics.DrawImage(e.Node.TreeView.ImageList.Images[iImg], pImg);
 		        }
 
 		        //'Text
@@ -123,13 +135,13 @@ public class clsControlStyler
 		        if (e.Node.Nodes.Count > 0)
 		        {
 		            pTxt.Y = e.Bounds.Y + (e.Node.Bounds.Height - (int) fntBold.GetHeight())/2;
-		            e.Graphics.DrawString(e.Node.Text, fntBold,
-		                new SolidBrush(Color.FromArgb(87, 111, 165)), pTxt);
+		            using (SolidBrush sbTxt = new SolidBrush(Color.FromArgb(87, 111, 165)))
+		                e.Graphics.DrawString(e.Node.Text, fntBold, sbTxt, pTxt);
 		        }
 		        else
 		        {
 		            pTxt.Y = e.Bounds.Y + (e.Node.Bounds.Height - (int) tvTarget.Font.GetHeight())/2;
-		            e.Graphics.DrawString(e.Node.Text, tvTarget.Font, new SolidBrush(Color.Black), pTxt);
+		            e.Graphics.DrawString(e.Node.Text, tvTarget.Font, Brushes.Black, pTxt);
 		        }
 
 		        // Only the bold font is created here; tvTarget.Font belongs to the control.
@@ -190,6 +202,7 @@ public class clsControlStyler
 			e.Graphics.DrawLine(pd, rBorder.X - 1, rBorder.Height + 3, rBorder.Width + 1, rBorder.Height + 3);
 			pd.Color = Color.FromArgb(181, 198, 216);
 			e.Graphics.DrawLine(pd, rBorder.X - 1, rBorder.Height + 4, rBorder.Width + 1, rBorder.Height + 4);
+			pd.Dispose();
 		}
 	}
 
@@ -241,6 +254,7 @@ public class clsControlStyler
 			e.Graphics.DrawLine(p, 1, 3, pnlParent.Width - 2, 3);
 			p.Color = Color.FromArgb(252, 252, 252);
 			e.Graphics.DrawLine(p, 1, 4, pnlParent.Width - 2, 4);
+			p.Dispose();
 		}
 	}
 
@@ -261,6 +275,7 @@ public class clsControlStyler
 			g = btn.CreateGraphics();
 			rSource = new Region(g.ClipBounds);
 			btn.Region = rSource;
+			g.Dispose();
 
 			btn.Paint += new PaintEventHandler(btn_Paint);
 			btn.MouseMove += new MouseEventHandler(btn_MouseMove);
@@ -284,9 +299,9 @@ public class clsControlStyler
 
 			// Three rectangles, each inset 1px; the extra -1 allows for DrawRectangle's width+1.
 			// For 75x23: (0,0,74,22), (1,1,72,20), (2,2,70,18).
-			Rectangle rOut = new Rectangle(0, 0, e.ClipRectangle.Width - 1, e.ClipRectangle.Height - 1);
-			Rectangle rMid = new Rectangle(1, 1, e.ClipRectangle.Width - 3, e.ClipRectangle.Height - 3);
-			Rectangle rIn = new Rectangle(2, 2, e.ClipRectangle.Width - 5, e.ClipRectangle.Height - 5);
+			Rectangle rOut = new Rectangle(0, 0, btn.ClientRectangle.Width - 1, btn.ClientRectangle.Height - 1);
+			Rectangle rMid = new Rectangle(1, 1, btn.ClientRectangle.Width - 3, btn.ClientRectangle.Height - 3);
+			Rectangle rIn = new Rectangle(2, 2, btn.ClientRectangle.Width - 5, btn.ClientRectangle.Height - 5);
 			int hBtn = btn.Handle.ToInt32();
 
 			if (hCmd == hBtn)
@@ -327,8 +342,8 @@ public class clsControlStyler
 			//********************** 'Paint button face and caption (text)
 			PointF p = new PointF();
 			// Centres the caption: width 75 with text 40 wide gives x 17.5.
-			p.X = (e.ClipRectangle.Width - e.Graphics.MeasureString(btn.Text, btn.Font).Width) / 2;
-			p.Y = (e.ClipRectangle.Height - btn.Font.GetHeight()) / 2;
+			p.X = (btn.ClientRectangle.Width - e.Graphics.MeasureString(btn.Text, btn.Font).Width) / 2;
+			p.Y = (btn.ClientRectangle.Height - btn.Font.GetHeight()) / 2;
 			e.Graphics.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
 
 			if (btn.Enabled)

@@ -38,7 +38,9 @@ namespace Fensanix
 
         private void frmTarget_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            // State 2 draws the pressed look; MouseMove uses state 1 for hover.
+            // State 2 draws the pressed look; MouseMove uses state 1 for hover. The pointer came
+            // through hover, so selBox is cleared for the button under it to be drawn again.
+            selBox = 0;
             drawControlBox(e.Location, 2);
             this.frmTarget.Cursor = Cursors.Default;
         }
@@ -116,7 +118,7 @@ namespace Fensanix
                 }
                 selBox = 0;
             }
-        
+            g.Dispose();
         }
 
         private void drawBox(Rectangle rDes, int iRow, int iStat)
@@ -128,6 +130,7 @@ namespace Fensanix
             // Rows of the sprite sheet are states (0 normal, 1 hover, 2 pressed) and columns are
             // buttons (0 minimize, 1 maximize, 2 close).
             drawSplitImage(g, imgResource, rDes, 3, 3, iStat, iRow);
+            g.Dispose();
         }
 
         private void drawBoxNormal(Graphics g)
@@ -163,10 +166,10 @@ namespace Fensanix
             Rectangle rBorderIn = new Rectangle(1, 1, frmTarget.Width -1 , frmTarget.Height -1 );
             GraphicsPath path = clsPainter.roundRectPath(rBorder, 10);
             GraphicsPath pathIn = clsPainter.roundRectPath(rBorderIn, 10);
-            g.DrawPath(new Pen(new SolidBrush(Color.FromArgb(144,154,166))),path);
-            g.DrawPath(new Pen(new SolidBrush (Color.FromArgb(212,230,245))),pathIn);
+            using (Pen pBorder = new Pen(Color.FromArgb(144,154,166))) g.DrawPath(pBorder,path);
+            using (Pen pBorderIn = new Pen(Color.FromArgb(212,230,245))) g.DrawPath(pBorderIn,pathIn);
             g.DrawIcon(frmTarget.Icon, new Rectangle(5, 5,16,16));
-            g.DrawString(frmTarget.Text, frmTarget.Font, new SolidBrush(Color.Black), 23,7);
+            g.DrawString(frmTarget.Text, frmTarget.Font, Brushes.Black, 23,7);
             fBrushTitle.Dispose();
             path.Dispose();
             pathIn.Dispose();

@@ -40,8 +40,8 @@ namespace Fensanix
 		private bool ISRESIZINGBOTTOMLEFT;
 		private int VIRTUALBORDER = 3;
 		/// <summary>
-		/// These defaults apply only when the form has no MaximumSize; MIN stays 0 without a
-		/// MinimumSize.
+		/// These defaults apply to each dimension the form's MaximumSize leaves at 0; MIN stays 0
+		/// without a MinimumSize.
 		/// </summary>
 		private int MAXHEIGHT = 600;
 		private int MAXWIDTH = 800;
@@ -58,11 +58,11 @@ namespace Fensanix
 				MINWIDTH = this.frmTarget.MinimumSize.Width;
 			}
 
-			if (this.frmTarget.MaximumSize.Height != 0 || this.frmTarget.MaximumSize.Width != 0)
-			{
+			// Each dimension is copied on its own, so one left at 0 keeps the default above.
+			if (this.frmTarget.MaximumSize.Height != 0)
 				MAXHEIGHT = this.frmTarget.MaximumSize.Height;
+			if (this.frmTarget.MaximumSize.Width != 0)
 				MAXWIDTH = this.frmTarget.MaximumSize.Width;
-			}
 
 			this.frmTarget.Paint += new PaintEventHandler(this.frmTarget_Paint);
 			this.frmTarget.MouseDown += new MouseEventHandler(this.frmTarget_MouseDown);

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -59,6 +60,60 @@ namespace Tarzmah.Tests
 			f.Refresh();
 			Help.Mouse(f, "OnMouseUp", f.Width - 59 + 45, 14);
 			Assert.True(f.IsDisposed);
+
+			// A maximum set for the width alone leaves the height free up to the frame's default.
+			Form one = new Form();
+			one.MaximumSize = new Size(500, 0);
+			new Fensanix.clsWinBorder(one);
+			one.Height = 400;
+			Assert.Equal(400, one.Height);
+			one.Dispose();
+		}
+
+		/// <summary>
+		/// Raises a protected paint event of a control, such as OnPaint.
+		/// </summary>
+		private static void Draw(Control c, string onEvent, EventArgs e)
+		{
+			c.GetType().GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
+		}
+
+		[Fact]
+		public void StyledControlsDrawTheirLabelsAndWholeFrame()
+		{
+			// Tree nodes get their label drawn with or without an image list, selected or hot, also
+			// when a node's selected image index is left at its default.
+			TreeView tv = new TreeView();
+			new Fensanix.clsControlStyler().tvStyler(tv);
+			TreeNode node = tv.Nodes.Add("kata");
+			ImageList il = new ImageList();
+			il.Images.Add(new Bitmap(16, 16));
+			foreach (ImageList list in new[] { null, il })
+			{
+				foreach (TreeNodeStates state in new[] { TreeNodeStates.Selected, TreeNodeStates.Hot })
+				{
+					tv.ImageList = list;
+					using (Bitmap bmp = new Bitmap(100, 20))
+					using (Graphics g = Graphics.FromImage(bmp))
+					{
+						Draw(tv, "OnDrawNode", new DrawTreeNodeEventArgs(g, node, new Rectangle(20, 0, 60, 20), state));
+						Assert.Contains(Enumerable.Range(0, 100 * 20).Select(i => bmp.GetPixel(i % 100, i / 100)), p => p.A == 255 && p.R < 100);
+					}
+				}
+			}
+			tv.Dispose();
+
+			// A button drawn for a part of its area still gets its frame at its own size.
+			Button btn = new Button();
+			btn.Size = new Size(75, 23);
+			new Fensanix.clsControlStyler().btnStyler(btn);
+			using (Bitmap bmp = new Bitmap(75, 23))
+			using (Graphics g = Graphics.FromImage(bmp))
+			{
+				Draw(btn, "OnPaint", new PaintEventArgs(g, new Rectangle(0, 0, 20, 10)));
+				Assert.Equal(Color.FromArgb(171, 186, 208).ToArgb(), bmp.GetPixel(74, 12).ToArgb());
+			}
+			btn.Dispose();
 		}
 
 		[Fact]
