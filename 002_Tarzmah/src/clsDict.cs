@@ -258,7 +258,7 @@ namespace Tarzmah
 		private bool isFileDict(string strFile)
 		{
 			bool isRet = false;
-			SQLiteConnection conn;
+			SQLiteConnection conn = null;
 			SQLiteDataAdapter adapter;
 			DataSet SQLiteDS = new DataSet();
 
@@ -281,6 +281,7 @@ namespace Tarzmah
 			}
 			catch
 			{
+				if (conn != null) conn.Dispose();
 				isRet = false;
 			}
 			return isRet;
@@ -289,8 +290,8 @@ namespace Tarzmah
 
 		/// <summary>
 		/// Flattens the [xdxf] rows of every file into listTable, tagging each with the file index
-		/// it came from. The "show" column must hold "True" or "False" text, and a NULL flag fails
-		/// the byte[] cast.
+		/// it came from. The "show" column must hold "True" or "False" text; a NULL flag gives a
+		/// blank 16x16 image, as frmImport uses when none is picked.
 		/// </summary>
 		private void getListTable()
 		{
@@ -316,7 +317,7 @@ namespace Tarzmah
 						listTable[np - 1].fullName = dr["full_name"].ToString();
 						listTable[np - 1].description = dr["description"].ToString();
 						listTable[np - 1].count = dr["count"].ToString();
-						listTable[np - 1].flag = clsDict.ArrayToImage((byte[])dr["flag"]);
+						listTable[np - 1].flag = dr["flag"] is byte[] ? clsDict.ArrayToImage((byte[])dr["flag"]) : new Bitmap(16, 16);
 
 						listTable[np - 1].show = Convert.ToBoolean(dr["show"].ToString());
 
@@ -329,11 +330,12 @@ namespace Tarzmah
 		}
 
 		/// <summary>
-		/// listJoin is replaced only when rows are found; with no matches the previous list stays.
+		/// listJoin is read again for the current table; with no matching rows it is empty.
 		/// </summary>
 		private void getListJoin()
 		{
 			DataSet SQLiteDS = new DataSet();
+			listJoin = new infoBind[] { };
 
 			if (listTable.Length > 0)
 			{
@@ -347,8 +349,6 @@ namespace Tarzmah
 
 					if (SQLiteDS.Tables[0].Rows.Count > 0)
 					{
-						listJoin = new infoBind[] { };
-
 						foreach (DataRow dr in SQLiteDS.Tables[0].Rows)
 						{
 							int np = listJoin.Length + 1;
@@ -358,7 +358,7 @@ namespace Tarzmah
 							listJoin[np - 1].langFrom = dr["lang_from"].ToString();
 							listJoin[np - 1].langTo = dr["lang_to"].ToString();
 							listJoin[np - 1].fullName = dr["full_name"].ToString();
-							listJoin[np - 1].flag = clsDict.ArrayToImage((byte[])dr["flag"]);
+							listJoin[np - 1].flag = dr["flag"] is byte[] ? clsDict.ArrayToImage((byte[])dr["flag"]) : new Bitmap(16, 16);
 						}
 					}
 			}
@@ -373,8 +373,9 @@ namespace Tarzmah
 		}
 
 		/// <summary>
-		/// k is passed to LIKE unchanged, so the caller supplies any % wildcard. On error the empty
-		/// DataSet is returned and the message only goes to the console.
+		/// k is passed to LIKE unchanged, so the caller supplies any % wildcard. On error the
+		/// connection is closed again, the empty DataSet is returned and the message only goes to
+		/// the console.
 		/// </summary>
 		public DataSet findKey(string k, int iLimit)
 		{
@@ -398,6 +399,7 @@ namespace Tarzmah
 			}
 			catch (Exception ex)
 			{
+				if (m_currentTable.dbNumber < SQLiteConn.Length) SQLiteConn[m_currentTable.dbNumber].Close();
 				Console.WriteLine(ex.Message);
 			}
 
@@ -440,6 +442,7 @@ namespace Tarzmah
 				}
 				catch (Exception ex)
 				{
+					if (m_currentTable.dbNumber < SQLiteConn.Length) SQLiteConn[m_currentTable.dbNumber].Close();
 					Console.WriteLine(ex.Message);
 				}
 			}
@@ -464,16 +467,23 @@ namespace Tarzmah
 		}
 
 		/// <summary>
-		/// Opens and closes conn around the single statement, so conn must be closed on entry.
+		/// Opens and closes conn around the single statement, also when it fails, so conn must be
+		/// closed on entry.
 		/// </summary>
 		public void execNonQuery(SQLiteConnection conn, string strQuery)
 		{
 			using (SQLiteCommand sqlCom = new SQLiteCommand("", conn))
 			{
 				conn.Open();
-				sqlCom.CommandText = strQuery;
-				sqlCom.ExecuteNonQuery();
-				conn.Close();
+				try
+				{
+					sqlCom.CommandText = strQuery;
+					sqlCom.ExecuteNonQuery();
+				}
+				finally
+				{
+					conn.Close();
+				}
 			}
 		}
 
@@ -498,7 +508,7 @@ namespace Tarzmah
 		/// </summary>
 		public void deleteDict(infoDict dict)
 		{
-			execNonQuery(SQLiteConn[dict.dbNumber], "DELETE FROM [xdxf] WHERE [table_name] LIKE '" + quoteText(dict.tableName) + "'");
+			execNonQuery(SQLiteConn[dict.dbNumber], "DELETE FROM [xdxf] WHERE [table_name] = '" + quoteText(dict.tableName) + "'");
 			execNonQuery(SQLiteConn[dict.dbNumber], "DROP TABLE IF EXISTS [" + quoteName(dict.tableName) + "]");
 		}
 
@@ -508,12 +518,15 @@ namespace Tarzmah
 				execNonQuery(SQLiteConn[i], "VACUUM");
 		}
 
+		/// <summary>
+		/// VACUUM works on a whole file, so the file that holds the table is compacted.
+		/// </summary>
 		public void vacuumTabel(string table)
 		{
 			for (int i = 0; i < listTable.Length; i++)
 			{
 				if (listTable[i].tableName == table)
-					execNonQuery(SQLiteConn[listTable[i].dbNumber], "VACUUM '" + quoteText(listTable[i].tableName) + "'");
+					execNonQuery(SQLiteConn[listTable[i].dbNumber], "VACUUM");
 			}
 		}
 
@@ -524,7 +537,7 @@ namespace Tarzmah
 		public void showHideDict(infoDict dict, bool b)
 		{
 			execNonQuery(SQLiteConn[dict.dbNumber],
-						   "UPDATE [xdxf] SET show='" + b + "' WHERE [table_name] LIKE '" + quoteText(dict.tableName) + "'");
+						   "UPDATE [xdxf] SET show='" + b + "' WHERE [table_name] = '" + quoteText(dict.tableName) + "'");
 		}
 
 		#region [ Convert BLOB to Image and reverse ]
@@ -548,7 +561,8 @@ namespace Tarzmah
 		}
 
 		/// <summary>
-		/// The stream is disposed after Image.FromStream.
+		/// An image read from a stream needs that stream for its lifetime, so a copy is returned
+		/// and the stream is disposed.
 		/// </summary>
 		public static Image ArrayToImage(byte[] bytImage)
 		{
@@ -559,7 +573,9 @@ namespace Tarzmah
 				using (MemoryStream ms = new MemoryStream())
 				{
 					ms.Write(bytImage, 0, bytImage.Length);
-					retorno = Image.FromStream(ms);
+					ms.Position = 0;
+					using (Image img = Image.FromStream(ms))
+						retorno = new Bitmap(img);
 				}
 			}
 			catch (Exception)

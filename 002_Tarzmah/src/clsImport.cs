@@ -55,42 +55,43 @@ namespace Tarzmah
 				// Turns off resolving external entities and DTDs while loading the file.
 				xmlDoc.XmlResolver = null;
 
-				// sr stays open until startImport ends.
-				sr = new StreamReader(fileXDXF);
-				xmlDoc.Load(sr);
+				// sr is closed once the document is loaded, also when loading fails.
+				using (sr = new StreamReader(fileXDXF))
+					xmlDoc.Load(sr);
 
 				this.imgFlag = imgFlag;
 				isiInfo.LabelInfo = objInfo;
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				MessageBox.Show(ex.Message);
+				// A file that can't be read makes no import; the caller shows why.
+				throw;
 			}
 		}
 
 		/// <summary>
-		/// Assumes the root element is the third child node of the document. count is its child
-		/// count minus the full_name and description nodes, so 1002 children give "1000".
+		/// Reads the root element, whatever comes before it. count is its child count minus the
+		/// full_name and description nodes, so 1002 children give "1000".
 		/// </summary>
 		public infoDict GetInfoXDXF()
 		{
 			infoDict iD = new infoDict();
 
-			iD.langFrom		= xmlDoc.ChildNodes[2].Attributes["lang_from"].InnerText.ToLower();
-			iD.langTo		= xmlDoc.ChildNodes[2].Attributes["lang_to"].InnerText.ToLower();
-			iD.format		= xmlDoc.ChildNodes[2].Attributes["format"].InnerText;
-			iD.fullName     = xmlDoc.ChildNodes[2].ChildNodes[0].InnerText;			// "full_name"
-			iD.description  = xmlDoc.ChildNodes[2].ChildNodes[1].InnerText;		// "description"
-			iD.count		= (xmlDoc.ChildNodes[2].ChildNodes.Count - 2).ToString();
+			iD.langFrom		= xmlDoc.DocumentElement.Attributes["lang_from"].InnerText.ToLower();
+			iD.langTo		= xmlDoc.DocumentElement.Attributes["lang_to"].InnerText.ToLower();
+			iD.format		= xmlDoc.DocumentElement.Attributes["format"].InnerText;
+			iD.fullName     = xmlDoc.DocumentElement.ChildNodes[0].InnerText;			// "full_name"
+			iD.description  = xmlDoc.DocumentElement.ChildNodes[1].InnerText;		// "description"
+			iD.count		= (xmlDoc.DocumentElement.ChildNodes.Count - 2).ToString();
 
 			return iD;
 		}
 
 
 		/// <summary>
-		/// Splits an article into key, transcription and body. The body is the inner text with the
-		/// first k.Length + tr.Length characters removed, which assumes k and tr come first in the
-		/// text.
+		/// Splits an article into key, transcription and body, as text with entities decoded and
+		/// markup left out. The body is the inner text with the first k.Length + tr.Length
+		/// characters removed, which assumes k and tr come first in the text.
 		/// </summary>
 		private static xdxf ekstrakNode(XmlNode xNode)
 		{
@@ -103,13 +104,13 @@ namespace Tarzmah
 
 			if (xNode.InnerXml.Contains("<k>"))
 			{
-				retArticle.k = xNode["k"].InnerXml;	// keyword
+				retArticle.k = xNode["k"].InnerText;	// keyword
 				np += retArticle.k.Length;
 			}
 
 			if (xNode.InnerXml.Contains("<tr>"))
 			{
-				retArticle.tr = xNode["tr"].InnerXml;	// transcription	// di perkiraan...
+				retArticle.tr = xNode["tr"].InnerText;	// transcription	// di perkiraan...
 				np += retArticle.tr.Length;
 			}
 
@@ -123,10 +124,11 @@ namespace Tarzmah
 		}
 
 		/// <summary>
-		/// Always returns true; a failure inside the transaction only rolls back and reports.
+		/// Returns false when a failure inside the transaction rolled it back, which is reported.
 		/// </summary>
 		public bool startImport(string fileName)
 		{
+			bool isRet = true;
 			int nLine = 0;
 			int iMax = 0;
 			int iRaisePercent = 0;
@@ -219,7 +221,7 @@ namespace Tarzmah
 						// k is the primary key.
 						cmd.CommandText = "INSERT OR REPLACE INTO [" + quoteName(tableName) + "] ([k], [tr], [ar]) VALUES (@k, @tr, @ar)";
 
-						foreach (XmlNode xNode in xmlDoc.ChildNodes[2].ChildNodes)
+						foreach (XmlNode xNode in xmlDoc.DocumentElement.ChildNodes)
 						{
 							if (xNode.Name == "ar")
 							{
@@ -254,6 +256,7 @@ namespace Tarzmah
 				{
 					isiInfo.Info("Rollback Transaction ...");
 					tran.Rollback();
+					isRet = false;
 				}
 
 				conn.Close();
@@ -262,7 +265,7 @@ namespace Tarzmah
 			sr.Close();
 			sr.Dispose();
 			new clsMemUtil().clearUnusedMemory();
-			return true;
+			return isRet;
 		}
 
 	}

@@ -169,11 +169,14 @@ namespace Tarzmah
             tssbJoin.Tag = infoBind.langFrom;
             tssbJoin.ToolTipText = "[join] " + tsmi.Text;
             // The flag is copied through a PNG stream, so the button shows its own decoded image
-            // instead of sharing the flag instance.
+            // instead of sharing the flag instance. The stream is read from its start, and the
+            // decoded image is copied once more, since it needs its stream for its lifetime.
             using (MemoryStream m = new MemoryStream())
             {
                 infoBind.flag.Save(m, System.Drawing.Imaging.ImageFormat.Png);
-                tssbJoin.Image = Image.FromStream(m);
+                m.Position = 0;
+                using (Image img = Image.FromStream(m))
+                    tssbJoin.Image = new Bitmap(img);
                 m.Dispose();
             }
             // The tree is cleared only when there is search text. This makes the
@@ -303,15 +306,17 @@ namespace Tarzmah
         //--------------------------------------
         private void tsmiOptions_Click(object sender, EventArgs e)
         {
-            new frmOpt().ShowDialog(this);
+            using (Form f = new frmOpt()) f.ShowDialog(this);
         }
 
         private void tsmiInstall_Click(object sender, EventArgs e)
         {
             Form fI = new frmImport();
             fI.ShowDialog(this);
+            fI.Dispose();
             Form fM = new frmManage();
             fM.ShowDialog(this);
+            fM.Dispose();
         }
 
         private void tsmiTranslation_Click(object sender, EventArgs e)
@@ -324,7 +329,7 @@ namespace Tarzmah
 
         private void tsmiInfo_Click(object sender, EventArgs e)
         {
-            new frmInfo().ShowDialog(this);
+            using (Form f = new frmInfo()) f.ShowDialog(this);
         }
 
         private void tsmiExit_Click(object sender, EventArgs e)
@@ -341,6 +346,7 @@ namespace Tarzmah
         {
             Form f = new frmManage();
             f.ShowDialog(this);
+            f.Dispose();
             dict.reload();
             initDB();
             temukanKata(tscbCari.Text);
@@ -612,7 +618,8 @@ namespace Tarzmah
         {
             try
             {
-                richTextBox2.Text = Translator.Translate(richTextBox1.Text, Language.Indonesian);
+                // From and To hold the language codes chosen in the From/To menu.
+                richTextBox2.Text = Translator.Translate(richTextBox1.Text, LanguageHelper.GetLanguage(tsmiFrom.Tag.ToString()), LanguageHelper.GetLanguage(tsmiTo.Tag.ToString()));
             }
             catch (Exception ex)
             {
@@ -739,6 +746,9 @@ namespace Tarzmah
 
         private void tvWord_AfterSelect(object sender, TreeViewEventArgs e)
         {
+            // A node selected before the list was cleared can still come here once the tree is
+            // first shown; it is no longer in the tree and has no row of the current results.
+            if (e.Node.TreeView == null) return;
             // Selecting a group root moves the selection to its first child, so a meaning is
             // always read from an entry node whose Tag is a row index.
             if (tvWord.SelectedNode.Nodes.Count != 0) tvWord.SelectedNode = tvWord.SelectedNode.FirstNode;

@@ -24,7 +24,7 @@ namespace Tarzmah.Tests
 			Assert.Equal("Choose an XDXF file first.", Help.Message(refused));
 
 			Help.Get<TextBox>(f, "txtFile").Text = Help.Data("en_id.xdxf");
-			Assert.Equal("English - Indonesian\nENG > IND\nCount: 4", Help.Get<Label>(f, "lblHeader").Text);
+			Assert.Equal("English - Indonesian\nENG > IND\nCount: 5", Help.Get<Label>(f, "lblHeader").Text);
 			import.PerformClick();
 			Assert.Equal("Commit Transaction ...", Help.Get<Label>(f, "lblInfo").Text);
 			clsDict d = new clsDict(Help.DictPath);
@@ -32,14 +32,25 @@ namespace Tarzmah.Tests
 			Assert.Equal("kamus", d.listTable[0].dbName);
 			Assert.Equal("eng", d.listTable[0].langFrom);
 			Assert.Equal("ind", d.listTable[0].langTo);
-			Assert.Equal("4", d.listTable[0].count);
+			Assert.Equal("5", d.listTable[0].count);
 			Assert.True(d.listTable[0].show);
 			Assert.Equal("buku", d.findKey("book").Tables[0].Rows[0]["ar"]);
 			Assert.Equal("bʊk", d.findKey("book").Tables[0].Rows[0]["tr"]);
+			// Keys and articles are stored as text, with entities decoded.
+			Assert.Equal("ikan & kentang goreng", d.findKey("fish & chips").Tables[0].Rows[0]["ar"]);
 
 			import.PerformClick();
 			Assert.Equal("Rollback Transaction ...", Help.Get<Label>(f, "lblInfo").Text);
 			Assert.Single(new clsDict(Help.DictPath).listTable);
+
+			// A file without a DOCTYPE is read from its root element.
+			Help.Get<TextBox>(f, "txtFile").Text = Help.Data("id_en.xdxf");
+			Assert.Equal("Indonesian - English\nIND > ENG\nCount: 3", Help.Get<Label>(f, "lblHeader").Text);
+			// A file that can't be read is only reported once, by the install itself.
+			Assert.Null(Help.OnDialog(b => b.Close(), () => Help.Get<TextBox>(f, "txtFile").Text = Help.Data("none.xdxf")));
+			Form failed = Help.OnDialog(b => b.Close(), () => import.PerformClick());
+			Assert.Equal("Install", failed.Text);
+			Assert.Contains("none.xdxf", Help.Message(failed));
 			f.Close();
 		}
 

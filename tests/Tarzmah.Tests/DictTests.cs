@@ -14,6 +14,8 @@ namespace Tarzmah.Tests
 			Help.EmptyDict();
 			Help.Install("en_id.xdxf", "umum");
 			Help.Install("id_en.xdxf", "lain");
+			// A dictionary row with no flag is listed with a blank one.
+			Help.Sql("lain", "UPDATE xdxf SET flag = NULL");
 			frmUtama f = Help.OpenMain();
 
 			ToolStripDropDownButton kamus = Help.Get<ToolStripDropDownButton>(f, "tsddbKamus");
@@ -108,6 +110,12 @@ namespace Tarzmah.Tests
 			umum.DropDownItems[0].PerformClick();
 			Assert.Equal("[English - Indonesian]", Help.Get<Label>(f, "lblHeadTabel").Text);
 			Assert.Empty(Help.Get<TreeView>(f, "tvWord").Nodes);
+			// A lookup that fails, here in a dictionary whose table is gone, leaves the others working.
+			Help.Sql("umum", "DROP TABLE ind_eng");
+			umum.DropDownItems[1].PerformClick();
+			umum.DropDownItems[0].PerformClick();
+			Help.Get<ToolStripComboBox>(f, "tscbCari").Text = "appl";
+			Assert.Equal("apel", Help.Get<RichTextBox>(f, "rtbMeaning").Text);
 			// Back in the list, a double-click goes to the word view.
 			TarZmah.sideBar bar = Help.Get<TarZmah.sideBar>(f, "sideBar1");
 			Help.Mouse(bar, "OnMouseUp", 14, 20);
@@ -123,12 +131,14 @@ namespace Tarzmah.Tests
 		{
 			Help.EmptyDict();
 			Help.Install("en_id.xdxf", "umum");
+			Help.Install("id_en.xdxf", "umum");
 			using (SQLiteConnection conn = new SQLiteConnection("Data Source=" + Help.DictPath + "umum.dict"))
 			{
 				conn.Open();
 				SQLiteCommand cmd = new SQLiteCommand("INSERT INTO bind VALUES (@name, @from, @to, @full, @flag);"
 					+ "CREATE TABLE link_id (ind CHAR(50), eng CHAR(50));"
-					+ "INSERT INTO link_id VALUES (@ind1, @eng1), (@ind2, @eng2);", conn);
+					+ "INSERT INTO link_id VALUES (@ind1, @eng1), (@ind2, @eng2);"
+					+ "INSERT INTO bind VALUES (@name3, @from3, @to, @full3, NULL);", conn);
 				cmd.Parameters.AddWithValue("@name", "link_id");
 				cmd.Parameters.AddWithValue("@from", "ind");
 				cmd.Parameters.AddWithValue("@to", "eng");
@@ -138,6 +148,10 @@ namespace Tarzmah.Tests
 				cmd.Parameters.AddWithValue("@eng1", "apple");
 				cmd.Parameters.AddWithValue("@ind2", "buku");
 				cmd.Parameters.AddWithValue("@eng2", "book");
+				// A second linking table with no flag, which the file does not hold.
+				cmd.Parameters.AddWithValue("@name3", "link_xx");
+				cmd.Parameters.AddWithValue("@from3", "xx");
+				cmd.Parameters.AddWithValue("@full3", "Missing column");
 				cmd.ExecuteNonQuery();
 			}
 			frmUtama f = Help.OpenMain();
@@ -152,9 +166,17 @@ namespace Tarzmah.Tests
 			Assert.Equal("Join [English - Indonesian]", Help.Get<Label>(f, "lblHeadTabel").Text);
 			Assert.Equal("apel", Help.Get<RichTextBox>(f, "rtbMeaning").Text);
 
+			// A join whose lookup fails finds nothing, and leaves the plain lookup working.
+			join.DropDownItems[3].PerformClick();
+			Assert.Empty(Help.Get<TreeView>(f, "tvWord").Nodes);
 			Help.Get<ToolStripMenuItem>(f, "tsmiNoJoin").PerformClick();
 			Assert.Equal("none", join.Tag);
 			Assert.Equal("APPLE", Help.Get<RichTextBox>(f, "rtbHead").Text);
+
+			// A dictionary with no bind rows of its own has no join to offer.
+			TreeView list = Help.Get<TreeView>(f, "tvListDict");
+			list.SelectedNode = list.Nodes[1];
+			Assert.Equal(2, join.DropDownItems.Count);
 			f.Close();
 		}
 	}

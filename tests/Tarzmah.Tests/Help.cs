@@ -1,4 +1,5 @@
 using System;
+using System.Data.SQLite;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -29,6 +30,15 @@ namespace Tarzmah.Tests
 		public static void Install(string xdxf, string dictName)
 		{
 			new clsImport(Data(xdxf), new Bitmap(16, 16), null).startImport(DictPath + dictName + ".dict");
+		}
+
+		public static void Sql(string dictName, string sql)
+		{
+			using (SQLiteConnection conn = new SQLiteConnection("Data Source=" + DictPath + dictName + ".dict"))
+			{
+				conn.Open();
+				new SQLiteCommand(sql, conn).ExecuteNonQuery();
+			}
 		}
 
 		public static T Get<T>(object o, string field)

@@ -24,9 +24,16 @@ namespace Tarzmah.Tests
 			ToolStripSplitButton translate = Help.Get<ToolStripSplitButton>(f, "tssbTranslate");
 			left.Text = "good morning";
 			translate.PerformButtonClick();
-			Assert.Equal("[auto > id] good morning", right.Text);
+			Assert.Equal("[en > id] good morning", right.Text);
 			Assert.True(Help.Get<ToolStripSplitButton>(f, "tssbSave").Visible);
 			Assert.True(Help.Get<ToolStripSplitButton>(f, "tssbSave").Enabled);
+
+			// The languages chosen in the From/To menu are the ones translated between.
+			Help.Get<ToolStripMenuItem>(f, "tsmiFrom").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Dutch (nl)").PerformClick();
+			Help.Get<ToolStripMenuItem>(f, "tsmiTo").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "German (de)").PerformClick();
+			Assert.Equal("[nl To de]", Help.Get<ToolStripDropDownButton>(f, "tsddbFromTo").Text);
+			translate.PerformButtonClick();
+			Assert.Equal("[nl > de] good morning", right.Text);
 
 			Help.Get<ToolStripButton>(f, "tsbNew").PerformClick();
 			Assert.Equal("", left.Text + right.Text);
