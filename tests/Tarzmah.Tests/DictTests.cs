@@ -151,7 +151,7 @@ namespace Tarzmah.Tests
 				// A second linking table with no flag, which the file does not hold.
 				cmd.Parameters.AddWithValue("@name3", "link_xx");
 				cmd.Parameters.AddWithValue("@from3", "xx");
-				cmd.Parameters.AddWithValue("@full3", "Missing column");
+				cmd.Parameters.AddWithValue("@full3", "Missing table");
 				cmd.ExecuteNonQuery();
 			}
 			frmUtama f = Help.OpenMain();
