@@ -28,16 +28,16 @@ public class clsControlStyler
 
 	public void tsShadow(Panel pnlParent, ToolStrip tsTarget)
 	{
-		clsToolStripShadow clsMTb = new clsToolStripShadow();
+		clsToolStripShadow clsTs = new clsToolStripShadow();
 		
-		clsMTb.tsShadow(pnlParent, tsTarget);
+		clsTs.tsShadow(pnlParent, tsTarget);
 	}
 
 	public void tbShadow(Panel pnlParent, RichTextBox rtbTarget)
 	{
-		clsTextBoxShadow clsMTb = new clsTextBoxShadow();
+		clsTextBoxShadow clsTb = new clsTextBoxShadow();
 
-		clsMTb.tbShadow(pnlParent, rtbTarget);
+		clsTb.tbShadow(pnlParent, rtbTarget);
 	}
 
 	internal class clsTreeView : clsPainter

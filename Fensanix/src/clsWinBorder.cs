@@ -28,7 +28,7 @@ namespace Fensanix
             // Removing the system frame leaves this class to draw caption, border and buttons.
             this.frmTarget.FormBorderStyle = FormBorderStyle.None;
             this.frmTarget.BackColor = Color.FromArgb(187, 206, 230);
-            clsWinResizer winResize = new clsWinResizer(frmTarget);
+            new clsWinResizer(frmTarget);
             imgResource = Resources.mso2010_blue;
             this.frmTarget.Paint += new PaintEventHandler(frmTarget_Paint); 
             this.frmTarget.MouseDown += new System.Windows.Forms.MouseEventHandler(this.frmTarget_MouseDown);
@@ -82,8 +82,6 @@ namespace Fensanix
         /// </summary>
         private void drawControlBox(Point pt, int iStat)
         {
-            Graphics g = frmTarget.CreateGraphics();
-              
             if (rMin.Contains(pt))
             {
                 if (selBox != 1)
@@ -118,10 +116,9 @@ namespace Fensanix
                 }
                 selBox = 0;
             }
-            g.Dispose();
         }
 
-        private void drawBox(Rectangle rDes, int iRow, int iStat)
+        private void drawBox(Rectangle rDes, int iCol, int iStat)
         {
             Graphics g = frmTarget.CreateGraphics();
             // All three buttons are first redrawn in the normal state, so the one highlighted
@@ -129,7 +126,7 @@ namespace Fensanix
             drawBoxNormal(g);
             // Rows of the sprite sheet are states (0 normal, 1 hover, 2 pressed) and columns are
             // buttons (0 minimize, 1 maximize, 2 close).
-            drawSplitImage(g, imgResource, rDes, 3, 3, iStat, iRow);
+            drawSplitImage(g, imgResource, rDes, 3, 3, iStat, iCol);
             g.Dispose();
         }
 
@@ -179,11 +176,11 @@ namespace Fensanix
         /// Cuts the image into an iRow by iCol grid and draws one cell scaled into rDest; a 54x54
         /// sheet gives 18x18 cells, and row 1, column 2 starts at (36,18).
         /// </summary>
-        public void drawSplitImage(Graphics g,Image imgResource, Rectangle rDest, int iRow, int iCol, int iSellRow, int iSellCol)
+        public void drawSplitImage(Graphics g,Image imgResource, Rectangle rDest, int iRow, int iCol, int iSelRow, int iSelCol)
         {
             int iWidth = imgResource.Width / iCol;
-            int iHegiht = imgResource.Height / iRow;
-            g.DrawImage(imgResource, rDest, new Rectangle(iSellCol * iWidth, iSellRow * iHegiht, iWidth, iHegiht), GraphicsUnit.Pixel);
+            int iHeight = imgResource.Height / iRow;
+            g.DrawImage(imgResource, rDest, new Rectangle(iSelCol * iWidth, iSelRow * iHeight, iWidth, iHeight), GraphicsUnit.Pixel);
         }
 
         /// <summary>
@@ -192,18 +189,18 @@ namespace Fensanix
         /// </summary>
         public Region roundRegion(int intxAxis, int intyAxis, int intWidth, int intHeight, int diameter)
         {
-            GraphicsPath fPAth = new GraphicsPath();
+            GraphicsPath fPath = new GraphicsPath();
             Rectangle rFrm = new Rectangle(intxAxis, intyAxis, intWidth, intHeight); 
             int halfdiameter = diameter / 2; 
-            fPAth.FillMode = FillMode.Winding;
-            fPAth.AddEllipse(rFrm.X, rFrm.Y, diameter, diameter);
-            fPAth.AddEllipse(rFrm.Width - diameter - 1, rFrm.Y, diameter, diameter);
-            fPAth.AddEllipse(rFrm.Width - diameter - 1, rFrm.Height - diameter - 1, diameter, diameter);
-            fPAth.AddEllipse(rFrm.X, rFrm.Height - diameter - 1, diameter, diameter);
-            fPAth.AddRectangle(new Rectangle(diameter/2, rFrm.Y, rFrm.Width - diameter, rFrm.Height));  
-            fPAth.AddRectangle(new Rectangle(rFrm.X, rFrm.Y +diameter/2, rFrm.Width, rFrm.Height- diameter));  
-            Region reg = new Region(fPAth);
-            fPAth.Dispose();
+            fPath.FillMode = FillMode.Winding;
+            fPath.AddEllipse(rFrm.X, rFrm.Y, diameter, diameter);
+            fPath.AddEllipse(rFrm.Width - diameter - 1, rFrm.Y, diameter, diameter);
+            fPath.AddEllipse(rFrm.Width - diameter - 1, rFrm.Height - diameter - 1, diameter, diameter);
+            fPath.AddEllipse(rFrm.X, rFrm.Height - diameter - 1, diameter, diameter);
+            fPath.AddRectangle(new Rectangle(halfdiameter, rFrm.Y, rFrm.Width - diameter, rFrm.Height));  
+            fPath.AddRectangle(new Rectangle(rFrm.X, rFrm.Y +halfdiameter, rFrm.Width, rFrm.Height- diameter));  
+            Region reg = new Region(fPath);
+            fPath.Dispose();
             return reg;
         }
     }

@@ -29,7 +29,7 @@ namespace Fensanix
 		private Rectangle R9;
 		private Rectangle rTitle;
 		private bool ISMOVING;
-		private bool ISREZISING;
+		private bool ISRESIZING;
 		private bool ISRESIZINGLEFT;
 		private bool ISRESIZINGRIGHT;
 		private bool ISRESIZINGTOP;
@@ -104,15 +104,13 @@ namespace Fensanix
 
 		private void frmTarget_MouseDown(object sender, MouseEventArgs e)
 		{
-			MouseButtons mb = e.Button;
-
-			if (mb == MouseButtons.Left)
+			if (e.Button == MouseButtons.Left)
 			{
 				// Hit tests use MOUSEPOS, the last position seen while not captured. The zones
 				// don't overlap, so at most one branch runs.
 				if (R1.Contains(MOUSEPOS))
 				{
-					ISREZISING = true;
+					ISRESIZING = true;
 					ISRESIZINGTOPLEFT = true;
 					// Screen coordinates keep the delta valid while left or top resizing moves the
 					// form under the cursor.
@@ -121,21 +119,21 @@ namespace Fensanix
 
 				if (R2.Contains(MOUSEPOS))
 				{
-					ISREZISING = true;
+					ISRESIZING = true;
 					ISRESIZINGTOP = true;
 					RESIZESTART = frmTarget.PointToScreen(new Point(e.X, e.Y));
 				}
 
 				if (R3.Contains(MOUSEPOS))
 				{
-					ISREZISING = true;
+					ISRESIZING = true;
 					ISRESIZINGTOPRIGHT = true;
 					RESIZESTART = frmTarget.PointToScreen(new Point(e.X, e.Y));
 				}
 
 				if (R4.Contains(MOUSEPOS))
 				{
-					ISREZISING = true;
+					ISRESIZING = true;
 					ISRESIZINGLEFT = true;
 					RESIZESTART = frmTarget.PointToScreen(new Point(e.X, e.Y));
 				}
@@ -143,35 +141,35 @@ namespace Fensanix
 				if (R5.Contains(MOUSEPOS))
 				{
 					ISMOVING = true;
-					ISREZISING = false;
+					ISRESIZING = false;
 					MOUSEPOS = new Point(e.X, e.Y);
 					frmTarget.Cursor = Cursors.SizeAll;
 				}
 
 				if (R6.Contains(MOUSEPOS))
 				{
-					ISREZISING = true;
+					ISRESIZING = true;
 					ISRESIZINGRIGHT = true;
 					RESIZESTART = frmTarget.PointToScreen(new Point(e.X, e.Y));
 				}
 
 				if (R7.Contains(MOUSEPOS))
 				{
-					ISREZISING = true;
+					ISRESIZING = true;
 					ISRESIZINGBOTTOMLEFT = true;
 					RESIZESTART = frmTarget.PointToScreen(new Point(e.X, e.Y));
 				}
 
 				if (R8.Contains(MOUSEPOS))
 				{
-					ISREZISING = true;
+					ISRESIZING = true;
 					ISRESIZINGBOTTOM = true;
 					RESIZESTART = frmTarget.PointToScreen(new Point(e.X, e.Y));
 				}
 
 				if (R9.Contains(MOUSEPOS))
 				{
-					ISREZISING = true;
+					ISRESIZING = true;
 					ISRESIZINGBOTTOMRIGHT = true;
 					RESIZESTART = frmTarget.PointToScreen(new Point(e.X, e.Y));
 				}
@@ -192,11 +190,11 @@ namespace Fensanix
 			{
 				if (ISMOVING)
 				{
-					ISREZISING = false;
+					ISRESIZING = false;
 					frmTarget.Location = new Point(frmTarget.Left - (lastCursorPosition.X - e.X), frmTarget.Top - (lastCursorPosition.Y - e.Y));
 				}
 				//'--->
-				if (ISREZISING)
+				if (ISRESIZING)
 				{
 					ISMOVING = false;
 					if (ISRESIZINGTOPLEFT)
@@ -281,7 +279,7 @@ namespace Fensanix
 		{
 			// MouseDown only sets flags, so all are cleared here before the next drag.
 			ISMOVING = false;
-			ISREZISING = false;
+			ISRESIZING = false;
 			ISRESIZINGLEFT = false;
 			ISRESIZINGRIGHT = false;
 			ISRESIZINGTOP = false;
