@@ -1176,9 +1176,9 @@ namespace Tarzmah
             this.tvListDict.ShowRootLines = false;
             this.tvListDict.Size = new System.Drawing.Size(237, 187);
             this.tvListDict.TabIndex = 12;
-            this.tvListDict.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.treeView1_MouseDoubleClick);
-            this.tvListDict.DrawNode += new System.Windows.Forms.DrawTreeNodeEventHandler(this.treeView1_DrawNode);
-            this.tvListDict.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeView1_AfterSelect);
+            this.tvListDict.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.tvListDict_MouseDoubleClick);
+            this.tvListDict.DrawNode += new System.Windows.Forms.DrawTreeNodeEventHandler(this.tvListDict_DrawNode);
+            this.tvListDict.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.tvListDict_AfterSelect);
             // 
             // pnlTS
             // 

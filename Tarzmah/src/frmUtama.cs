@@ -99,7 +99,7 @@ namespace Tarzmah
                     // its database's submenu.
                     ToolStripItem[] fStr = tsddbKamus.DropDown.Items.Find(dict.listTable[i].dbName, false);
                     //jika tsddb berdasarkan namadb belum ada, buat!
-                    ToolStripMenuItem stmNamaDB = new ToolStripMenuItem();
+                    ToolStripMenuItem stmNamaDB;
                     if (fStr.Length == 0)
                     {
                         ToolStripItem tsmi = tsddbKamus.DropDown.Items.Add(dict.listTable[i].dbName);
@@ -117,7 +117,7 @@ namespace Tarzmah
                     tsi.Tag = dict.listTable[i];
 
                     // Nodes are added only for tables whose show flag is set. Each node carries its
-                    // own table in Tag, which treeView1_DrawNode and treeView1_AfterSelect read.
+                    // own table in Tag, which tvListDict_DrawNode and tvListDict_AfterSelect read.
                     TreeNode tn = tvListDict.Nodes.Add(dict.listTable[i].fullName);
                     tn.Tag = dict.listTable[i];
                 }
@@ -177,7 +177,6 @@ namespace Tarzmah
                 m.Position = 0;
                 using (Image img = Image.FromStream(m))
                     tssbJoin.Image = new Bitmap(img);
-                m.Dispose();
             }
             // The tree is cleared only when there is search text. This makes the
             // fewer-than-five-nodes test in temukanKata force a new query under the new join.
@@ -241,7 +240,7 @@ namespace Tarzmah
                     string txt=dsDaftar.Tables[0].Rows[i]["k"].ToString();
                     // An entry holding a space goes under "Phrase", any other under "Word", so one
                     // result set can fill both groups.
-                    if (!dsDaftar.Tables[0].Rows[i]["k"].ToString().Contains(" "))
+                    if (!txt.Contains(" "))
                         idxInduk = buatNodeInduk(tvTarget, "Word", 1, 1);
                     else
                         idxInduk = buatNodeInduk(tvTarget, "Phrase", 2, 2);//induk
@@ -254,7 +253,6 @@ namespace Tarzmah
                     if (i >= limitFind) break;
                 }
                 tvWord.ExpandAll();
-                TreeNode[] fCari = tvWord.Nodes.Find(dsDaftar.Tables[0].Rows[0]["k"].ToString(), true);    
             }
         }
         //---------------------------------------
@@ -435,7 +433,7 @@ namespace Tarzmah
                 }
                 // Recurses into child nodes. The result of a deeper call can be replaced by a
                 // later sibling's recursive result, because the loop does not stop there.
-                if (tn.Nodes[i].Nodes.Count != 0)
+                if (tnInn.Nodes.Count != 0)
                 {
                     strF = cariNode(tnInn, strCari);
                 }
@@ -462,7 +460,7 @@ namespace Tarzmah
             {
                 // A test translation is used as the connectivity probe; any exception counts as
                 // offline.
-                string test = Translator.Translate("test", Language.English, Language.Indonesian);
+                Translator.Translate("test", Language.English, Language.Indonesian);
                 bOn = true;
             }
             catch
@@ -720,11 +718,11 @@ namespace Tarzmah
 
         private bool IsWin32()
         {
-            string var = Environment.GetEnvironmentVariable("PROCESSOR_ARCHITECTURE");
+            string strArch = Environment.GetEnvironmentVariable("PROCESSOR_ARCHITECTURE");
 
             // A missing architecture variable is treated as x86. Only the first three characters
             // are compared, case-insensitively.
-            bool isWin32 = string.IsNullOrEmpty(var) || string.Compare(var, 0, "x86", 0, 3, true) == 0;
+            bool isWin32 = string.IsNullOrEmpty(strArch) || string.Compare(strArch, 0, "x86", 0, 3, true) == 0;
             if (Environment.OSVersion.Platform == PlatformID.Win32NT & isWin32) return true; else return false;
         }
 
@@ -872,7 +870,7 @@ namespace Tarzmah
             }
         }
 
-        private void treeView1_DrawNode(object sender, DrawTreeNodeEventArgs e)
+        private void tvListDict_DrawNode(object sender, DrawTreeNodeEventArgs e)
         {
             
             e.Graphics.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
@@ -903,16 +901,16 @@ namespace Tarzmah
             lblDictlangFrom.Text = "From: " + iD.langFrom.ToUpper();
             lblDictlangTo.Text = "To: " + iD.langTo.ToUpper();
             lblDictCount.Text = "Count: " + iD.count;
-            lblDictDescription.Text = "Description: \n" + iD.description.Replace("; ", "\n"); ;
+            lblDictDescription.Text = "Description: \n" + iD.description.Replace("; ", "\n");
         }
 
-        private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
+        private void tvListDict_AfterSelect(object sender, TreeViewEventArgs e)
         {
             clsDict.infoDict idNew = (clsDict.infoDict)e.Node.Tag;    
             gantiKamus(idNew);
         }
 
-        private void treeView1_MouseDoubleClick(object sender, MouseEventArgs e)
+        private void tvListDict_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             sideBar1.Aktifkan(2);
             ubahMode(2);
